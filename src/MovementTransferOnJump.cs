@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Random = UnityEngine.Random;
 
 [Serializable]
 public enum MovementTransferOnJump

@@ -47,7 +47,3 @@ public static class Time
 {
 	public static float deltaTime;
 }
-
-public static class Random
-{
-}
