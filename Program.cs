@@ -8,7 +8,7 @@ string line;
 while ((line = Console.ReadLine()) != null)
 {
 	float[] values = Array.ConvertAll(line.Split(' '), float.Parse);
-	for (int i = 0; i < 4; i++)
+	for (int i = 0; i < axes.Length; i++)
 	{
 		Input.axes[axes[i]] = values[i];
 	}
